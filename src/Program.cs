@@ -1,0 +1,14 @@
+namespace ConsoleApp2
+{
+    class Program
+    {
+        static void Main(string[] args)
+        {
+            // Construction blocks until all six coordinates are read.
+            Haromszogellenorzo x = new Haromszogellenorzo();
+            x.Ell();
+        }
+
+
+    }
+}
