@@ -1,0 +1,30 @@
+using System;
+using System.IO;
+using Xunit;
+
+// Console is global: the tests that redirect it must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ConsoleApp2.Tests
+{
+    public class HaromszogTests
+    {
+        [Fact]
+        public void ProgramKiirjaAzEredmenyeket()
+        {
+            var kimenet = new StringWriter();
+            Console.SetIn(new StringReader("0\n0\n4\n0\n0\n3\n"));
+            Console.SetOut(kimenet);
+            typeof(Haromszog).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
+            string[] sorok = kimenet.ToString().TrimEnd().Split(Environment.NewLine);
+            Assert.Equal(new[] { "Ez a háromszög nem egyenlő szárú és nem is szabályos.", "12", "6", "5", "3", "4" },
+                sorok[^6..]);
+        }
+
+        [Fact]
+        public void TeruletPozitivForditottSorrendben()
+        {
+            Assert.Equal(6, new Haromszog(0, 0, 0, 3, 4, 0).Terület());
+        }
+    }
+}
