@@ -34,13 +34,12 @@ namespace ConsoleApp2
         }
         public void Szabalyossag()
         {
-            // Sides are compared with exact equality, so rounding in Math.Sqrt can make a
-            // geometrically equal pair compare unequal.
-            if (this.aoldal == this.boldal && this.boldal == this.coldal)
+            // Sides are compared within a small relative tolerance, since Math.Sqrt rounds.
+            if (Egyenlo(this.aoldal, this.boldal) && Egyenlo(this.boldal, this.coldal))
             {
                 Console.WriteLine("Ez egy szabályos háromszög.");
             }
-            else if (!((this.aoldal != this.boldal) && (this.aoldal != this.coldal)) || (this.boldal == this.coldal))
+            else if (!(!Egyenlo(this.aoldal, this.boldal) && !Egyenlo(this.aoldal, this.coldal)) || Egyenlo(this.boldal, this.coldal))
             {
                 Console.WriteLine("Ez egy egyenlő szárú háromszög.");
             }
@@ -49,6 +48,10 @@ namespace ConsoleApp2
                 Console.WriteLine("Ez a háromszög nem egyenlő szárú és nem is szabályos.");
             }
 
+        }
+        private bool Egyenlo(double x, double y)
+        {
+            return Math.Abs(x - y) <= 1e-9 * Math.Max(x, y);
         }
         public double Kerület()
         {

@@ -22,6 +22,21 @@ namespace ConsoleApp2.Tests
         }
 
         [Fact]
+        public void SzabalyossagTuresselHasonlit()
+        {
+            Assert.Equal("Ez egy szabályos háromszög.", Osztalyozas(new Haromszog(0, 0, 2, 0, 1, 1.7320508075688772)));
+            Assert.Equal("Ez egy egyenlő szárú háromszög.", Osztalyozas(new Haromszog(0, 0, 2, 0, 1, 5)));
+        }
+
+        private static string Osztalyozas(Haromszog h)
+        {
+            var kimenet = new StringWriter();
+            Console.SetOut(kimenet);
+            h.Szabalyossag();
+            return kimenet.ToString().TrimEnd();
+        }
+
+        [Fact]
         public void TeruletPozitivForditottSorrendben()
         {
             Assert.Equal(6, new Haromszog(0, 0, 0, 3, 4, 0).Terület());
