@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 
 namespace ConsoleApp2
 {
@@ -31,18 +32,33 @@ namespace ConsoleApp2
         public Haromszogellenorzo()
         {
             Console.WriteLine("Adjon meg az A csúcs x koordinátáját!");
-            this.a = Convert.ToDouble(Console.ReadLine());
+            this.a = Szam();
             Console.WriteLine("Adjon meg az A csúcs y koordinátáját!");
-            this.b = Convert.ToDouble(Console.ReadLine());
+            this.b = Szam();
             Console.WriteLine("Adjon meg az B csúcs x koordinátáját!");
-            this.c = Convert.ToDouble(Console.ReadLine());
+            this.c = Szam();
             Console.WriteLine("Adjon meg az B csúcs y koordinátáját!");
-            this.d = Convert.ToDouble(Console.ReadLine());
+            this.d = Szam();
             Console.WriteLine("Adjon meg az C csúcs x koordinátáját!");
-            this.e = Convert.ToDouble(Console.ReadLine());
+            this.e = Szam();
             Console.WriteLine("Adjon meg az C csúcs y koordinátáját!");
-            this.f = Convert.ToDouble(Console.ReadLine());
+            this.f = Szam();
 
+        }
+        /// <summary>
+        /// Reads a number, with a decimal point or comma, asking again until one is given;
+        /// at the end of input it gives 0.
+        /// </summary>
+        private static double Szam()
+        {
+            string sor = Console.ReadLine();
+            double szam = 0;
+            while (sor != null && !double.TryParse(sor.Replace(',', '.'), NumberStyles.Float, CultureInfo.InvariantCulture, out szam))
+            {
+                Console.WriteLine("Ez nem szám, adja meg újra!");
+                sor = Console.ReadLine();
+            }
+            return szam;
         }
     }
 }

@@ -9,11 +9,13 @@ namespace ConsoleApp2.Tests
 {
     public class HaromszogTests
     {
-        [Fact]
-        public void ProgramKiirjaAzEredmenyeket()
+        [Theory]
+        [InlineData("0\n0\n4\n0\n0\n3\n")]
+        [InlineData("x\n\n0\n0\n4,0\n0\n0\n3.0\n")]
+        public void ProgramKiirjaAzEredmenyeket(string bemenet)
         {
             var kimenet = new StringWriter();
-            Console.SetIn(new StringReader("0\n0\n4\n0\n0\n3\n"));
+            Console.SetIn(new StringReader(bemenet));
             Console.SetOut(kimenet);
             typeof(Haromszog).Assembly.EntryPoint.Invoke(null, new object[] { new string[0] });
             string[] sorok = kimenet.ToString().TrimEnd().Split(Environment.NewLine);
