@@ -8,12 +8,12 @@ namespace ConsoleApp2
     /// </summary>
     class Haromszogellenorzo
     {
-        public double a;
-        public double b;
-        public double c;
-        public double d;
-        public double e;
-        public double f;
+        public double Ax;
+        public double Ay;
+        public double Bx;
+        public double By;
+        public double Cx;
+        public double Cy;
 
         /// <summary>
         /// Output order is classification, perimeter, area, then sides a, b, c.
@@ -21,7 +21,7 @@ namespace ConsoleApp2
         public void Ell()
         {
             
-               Haromszog x = new Haromszog(a, b, c, d, e, f);
+               Haromszog x = new Haromszog(Ax, Ay, Bx, By, Cx, Cy);
                 x.Szabalyossag();
                 Console.WriteLine(x.Kerület());
                 Console.WriteLine(x.Terület());
@@ -32,17 +32,17 @@ namespace ConsoleApp2
         public Haromszogellenorzo()
         {
             Console.WriteLine("Adjon meg az A csúcs x koordinátáját!");
-            this.a = Szam();
+            this.Ax = Szam();
             Console.WriteLine("Adjon meg az A csúcs y koordinátáját!");
-            this.b = Szam();
+            this.Ay = Szam();
             Console.WriteLine("Adjon meg az B csúcs x koordinátáját!");
-            this.c = Szam();
+            this.Bx = Szam();
             Console.WriteLine("Adjon meg az B csúcs y koordinátáját!");
-            this.d = Szam();
+            this.By = Szam();
             Console.WriteLine("Adjon meg az C csúcs x koordinátáját!");
-            this.e = Szam();
+            this.Cx = Szam();
             Console.WriteLine("Adjon meg az C csúcs y koordinátáját!");
-            this.f = Szam();
+            this.Cy = Szam();
 
         }
         /// <summary>
