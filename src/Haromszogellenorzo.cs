@@ -21,13 +21,13 @@ namespace ConsoleApp2
         public void Ell()
         {
             
-               Haromszog x = new Haromszog(Ax, Ay, Bx, By, Cx, Cy);
-                x.Szabalyossag();
-                Console.WriteLine(x.Kerület());
-                Console.WriteLine(x.Terület());
-            Console.WriteLine(x.aoldal);
-            Console.WriteLine(x.boldal);
-            Console.WriteLine(x.coldal);
+               Haromszog haromszog = new Haromszog(Ax, Ay, Bx, By, Cx, Cy);
+                haromszog.Szabalyossag();
+                Console.WriteLine(haromszog.Kerület());
+                Console.WriteLine(haromszog.Terület());
+            Console.WriteLine(haromszog.aoldal);
+            Console.WriteLine(haromszog.boldal);
+            Console.WriteLine(haromszog.coldal);
         }
         public Haromszogellenorzo()
         {

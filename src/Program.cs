@@ -5,8 +5,8 @@ namespace ConsoleApp2
         static void Main(string[] args)
         {
             // Construction blocks until all six coordinates are read.
-            Haromszogellenorzo x = new Haromszogellenorzo();
-            x.Ell();
+            Haromszogellenorzo ellenorzo = new Haromszogellenorzo();
+            ellenorzo.Ell();
         }
 
 
